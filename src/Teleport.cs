@@ -1,0 +1,10 @@
+[System.Serializable]
+public class Teleport : UnityEngine.MonoBehaviour {
+    public int indexDoLevel = 0;
+    
+    /// <summary>
+    /// Any collider entering the trigger fires the scene change; the parameter is never checked.
+    /// </summary>
+    public void OnTriggerEnter(object Cube24) =>
+    UnityEngine.Application.LoadLevel("Pmapa1");
+}
