@@ -70,8 +70,9 @@ public class Player {
                 return;
             }
             System.Console.WriteLine("scene " + player.scene.name);
-            if (player.TimerText() != null) {
-                System.Console.WriteLine("time " + player.TimerText());
+            var time = player.TimerText();
+            if (time != null) {
+                System.Console.WriteLine("time " + time);
             }
             foreach (var button in UnityEngine.GUI.buttons) {
                 System.Console.WriteLine("[" + button.label + "]");
