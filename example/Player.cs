@@ -53,9 +53,9 @@ public class Player {
         return true;
     }
 
-    // The player walks into the scene's teleport; nothing checks what entered.
+    // The player's collider walks into the scene's teleport; nothing checks what entered.
     public void Trigger() =>
-        scene.SendMessage("OnTriggerEnter");
+        scene.EnterTrigger(new UnityEngine.Collider());
 
     public string TimerText() =>
         (scene.GetComponent(typeof(UnityEngine.GUIText)) as UnityEngine.GUIText)?.text;

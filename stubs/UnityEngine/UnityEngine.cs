@@ -14,6 +14,9 @@ namespace UnityEngine {
         public string text;
     }
 
+    public class Collider : Component {
+    }
+
     // The object that holds a scene's components.
     public class GameObject {
         public string name;
@@ -38,6 +41,18 @@ namespace UnityEngine {
             foreach (var component in components) {
                 var method = component.GetType().GetMethod(methodName);
                 method?.Invoke(component, method.GetParameters().Length == 0 ? null : new[] { value });
+            }
+        }
+
+        // Tells each component that the collider entered this object's trigger, as the physics
+        // engine does: an OnTriggerEnter that takes anything but a Collider is ignored.
+        public void EnterTrigger(Collider other) {
+            foreach (var component in components) {
+                var method = component.GetType().GetMethod("OnTriggerEnter");
+                var parameters = method?.GetParameters();
+                if (parameters != null && (parameters.Length == 0 || parameters[0].ParameterType == typeof(Collider))) {
+                    method.Invoke(component, parameters.Length == 0 ? null : new object[] { other });
+                }
             }
         }
     }
