@@ -55,7 +55,7 @@ public class Player {
 
     // The player's collider walks into the scene's teleport; nothing checks what entered.
     public void Trigger() =>
-        scene.EnterTrigger(new UnityEngine.Collider());
+        scene.SendMessage("OnTriggerEnter", new UnityEngine.Collider());
 
     public string TimerText() =>
         (scene.GetComponent(typeof(UnityEngine.GUIText)) as UnityEngine.GUIText)?.text;

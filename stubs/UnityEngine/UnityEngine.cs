@@ -35,23 +35,15 @@ namespace UnityEngine {
 
         public Component GetComponent(System.Type type) => components.Find(type.IsInstanceOfType);
 
-        // Calls the method of that name on each component that has one, with the value as its
-        // argument where it takes one.
+        // Calls the method of that name on each component that has one, as the engine sends its
+        // messages: with no argument, or with the value where the method takes the value's type;
+        // a method that takes another type is ignored.
         public void SendMessage(string methodName, object value = null) {
             foreach (var component in components) {
                 var method = component.GetType().GetMethod(methodName);
-                method?.Invoke(component, method.GetParameters().Length == 0 ? null : new[] { value });
-            }
-        }
-
-        // Tells each component that the collider entered this object's trigger, as the physics
-        // engine does: an OnTriggerEnter that takes anything but a Collider is ignored.
-        public void EnterTrigger(Collider other) {
-            foreach (var component in components) {
-                var method = component.GetType().GetMethod("OnTriggerEnter");
                 var parameters = method?.GetParameters();
-                if (parameters != null && (parameters.Length == 0 || parameters[0].ParameterType == typeof(Collider))) {
-                    method.Invoke(component, parameters.Length == 0 ? null : new object[] { other });
+                if (parameters != null && (parameters.Length == 0 || parameters[0].ParameterType == value?.GetType())) {
+                    method.Invoke(component, parameters.Length == 0 ? null : new[] { value });
                 }
             }
         }
