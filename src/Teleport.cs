@@ -5,6 +5,6 @@ public class Teleport : UnityEngine.MonoBehaviour {
     /// <summary>
     /// Any collider entering the trigger fires the scene change; the parameter is never checked.
     /// </summary>
-    public void OnTriggerEnter(UnityEngine.Collider Cube24) =>
+    public void OnTriggerEnter(UnityEngine.Collider other) =>
     UnityEngine.Application.LoadLevel("Pmapa1");
 }

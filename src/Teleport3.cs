@@ -5,6 +5,6 @@ public class Teleport3 : UnityEngine.MonoBehaviour {
     /// <summary>
     /// Any collider entering the trigger loads the forest maze; the parameter is unused.
     /// </summary>
-    public void OnTriggerEnter(UnityEngine.Collider Cube24) =>
+    public void OnTriggerEnter(UnityEngine.Collider other) =>
     UnityEngine.Application.LoadLevel("Labirinto4");
 }

@@ -5,6 +5,6 @@ public class Teleport4 : UnityEngine.MonoBehaviour {
     /// <summary>
     /// Loads the scene named Continuar after the last maze; the parameter is unused.
     /// </summary>
-    public void OnTriggerEnter(UnityEngine.Collider Cube24) =>
+    public void OnTriggerEnter(UnityEngine.Collider other) =>
     UnityEngine.Application.LoadLevel("Continuar");
 }
